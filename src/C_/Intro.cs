@@ -50,7 +50,7 @@ namespace WindowsApplication1
                 string str_customdb = strel.Substring(Path.str_PCM_CUSTOMDB_DIRECTORY.Length);
                 str_customdb = str_customdb.Remove(str_customdb.LastIndexOf(".cdb"));
 
-                string xmlexport = Path.str_EXPORT_DIRECTORY + str_customdb + @"\export.xml";
+                string xmlexport = Path.str_EXPORT_DIRECTORY + str_customdb + @"/export.xml";
 
                 if (System.IO.File.Exists(xmlexport))
                 {
@@ -67,7 +67,7 @@ namespace WindowsApplication1
         {
             label_load.Visible = true;
 
-            string strdir = Path.str_EXPORT_DIRECTORY + m_str_db_choisie + @"\export.xml";
+            string strdir = Path.str_EXPORT_DIRECTORY + m_str_db_choisie + @"/export.xml";
             if (!System.IO.File.Exists(strdir))
             {
                 string strnewdir = Path.str_EXPORT_DIRECTORY + m_str_db_choisie;

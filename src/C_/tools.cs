@@ -55,7 +55,7 @@ namespace WindowsApplication1
             System.Xml.XmlDocument newxmldocument = new System.Xml.XmlDocument();
             System.Xml.XmlDocument oldxmldocument = new System.Xml.XmlDocument();
 
-            string oldDoc = Path.str_EXPORT_DIRECTORY + nomdb + @"\export.xml";
+            string oldDoc = Path.str_EXPORT_DIRECTORY + nomdb + @"/export.xml";
             oldxmldocument.Load(oldDoc);
 
             System.Xml.XmlNode newRoot = newxmldocument.ImportNode(oldxmldocument.FirstChild, false);
@@ -117,7 +117,7 @@ namespace WindowsApplication1
                 }
             }
 
-            string allimport = Path.str_EXPORT_DIRECTORY + nomdb + @"\import.xml";
+            string allimport = Path.str_EXPORT_DIRECTORY + nomdb + @"/import.xml";
             newxmldocument.Save(allimport);
         }
 
@@ -182,7 +182,7 @@ namespace WindowsApplication1
                 NOM_DE_LA_DB = Path.str_PCM_CUSTOMDB_DIRECTORY + FirstTry + @".cdb";
             }
 
-            string strInputFile = Path.str_EXPORT_DIRECTORY + _FileIN + @"\import.xml";
+            string strInputFile = Path.str_EXPORT_DIRECTORY + _FileIN + @"/import.xml";
             string FOUTPUT = Path.str_PCM_CUSTOMDB_DIRECTORY + FirstTry + @".cdb";
             string strArgs = string.Format(" -input \"{0}\" -output \"{1}\" -FromXML", strInputFile, FOUTPUT);
 

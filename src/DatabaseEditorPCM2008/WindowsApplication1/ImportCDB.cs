@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using Common;
 
 
 namespace WindowsApplication1
@@ -16,7 +15,7 @@ namespace WindowsApplication1
         {
             
             string input = Path.str_PCM_CUSTOMDB_DIRECTORY + _FileIN + ".cdb";
-            string output = Path.str_EXPORT_DIRECTORY + _FileIN + "\\export.xml";
+            string output = Path.str_EXPORT_DIRECTORY + _FileIN + "/export.xml";
             string arguments = string.Format(" -input \"{0}\" -output \"{1}\" -ToXML", input , output);
             ProcessStartInfo pI = new ProcessStartInfo(Path.str_EXPORTER_FILE);
             pI.Arguments = arguments;
@@ -34,7 +33,7 @@ namespace WindowsApplication1
             
             XmlDocument doc = new XmlDocument();
 
-            string xmltoload = Path.str_EXPORT_DIRECTORY + _FileIN + "\\export.xml";
+            string xmltoload = Path.str_EXPORT_DIRECTORY + _FileIN + "/export.xml";
             doc.Load(xmltoload);
             // Database Recuperation of nodes database
             XmlNodeList xDataBase = doc.SelectNodes(Cst.db);
@@ -105,7 +104,7 @@ namespace WindowsApplication1
                 dataTable.Rows.Add(dataROW);
             }
 
-            string filename = Path.str_EXPORT_DIRECTORY + _FileIN + "\\" + table_name + ".eyo";
+            string filename = Path.str_EXPORT_DIRECTORY + _FileIN + "/" + table_name + ".eyo";
             string fileschema = filename + ".sch";
             dataTable.WriteXmlSchema(fileschema);
             dataTable.WriteXml(filename);

@@ -10,7 +10,7 @@ namespace WindowsApplication1
         /// <summary>
         /// Path vers la BD de référence
         /// </summary>
-        public static string str_PCM_OFFICIALDB_DIRECTORY = "Database\\";
+        public static string str_PCM_OFFICIALDB_DIRECTORY = "Database/";
         /// <summary>
         /// Acquisition du chemin BD utilisateur
         /// </summary>
@@ -20,7 +20,7 @@ namespace WindowsApplication1
                 if(Intro.m_str_MydocDB.Equals("local"))
                 {
                    
-                    return "Database\\"+Dir;
+                    return "Database/"+Dir;
                 }
                 return Intro.m_str_MydocDB + Dir ; 
         }
@@ -29,7 +29,7 @@ namespace WindowsApplication1
         {
             string s="";
             if(!Intro.m_str_MydocDB.Equals("local"))
-                s = "DatabaseEditor\\";
+                s = "DatabaseEditor/";
 
             if (Dir.Equals("Exporter")) return s + "DatabaseXML.exe";
             else if (Dir.Equals("Langue")) return s + "lang.xml";
@@ -37,7 +37,7 @@ namespace WindowsApplication1
         }
 
         static public string str_PCM_CUSTOMDB_DIRECTORY = GetDBDir("");
-        static public string str_EXPORT_DIRECTORY = GetDBDir("Exports\\");
+        static public string str_EXPORT_DIRECTORY = GetDBDir("Exports/");
 
         static public string str_EXPORTER_FILE = GetDir("Exporter");
         static public string str_LANG_FILE = GetDir("Langue");

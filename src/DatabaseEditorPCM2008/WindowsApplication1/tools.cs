@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using Common;
 namespace WindowsApplication1
 {
     public class tools

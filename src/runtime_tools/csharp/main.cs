@@ -2492,7 +2492,7 @@ namespace WindowsApplication1 {
 			string TableName=buffdata2[0];
 			string[] buffdata3 =buffdata2[1].Split(',');
 				
-			string Filename = Path.str_EXPORT_DIRECTORY + m_str_nomdb + "\\" + TableName + ".eyo";
+			string Filename = Path.str_EXPORT_DIRECTORY + m_str_nomdb + "/" + TableName + ".eyo";
 			string Schemaname = Filename + ".sch";
 			
 			DataTable MaTable = new DataTable();
@@ -2549,7 +2549,7 @@ namespace WindowsApplication1 {
 			
 			foreach(int index in Enum.GetValues(typeof(Param.Tables)))
 			{   
-				string Filename = Path.str_EXPORT_DIRECTORY + m_str_nomdb + "\\" + Enum.GetName(typeof(Param.Tables), index) + ".eyo";
+				string Filename = Path.str_EXPORT_DIRECTORY + m_str_nomdb + "/" + Enum.GetName(typeof(Param.Tables), index) + ".eyo";
 				this.Database[index].WriteXml(Filename);
 			}
 			
