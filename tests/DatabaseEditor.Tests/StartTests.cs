@@ -21,11 +21,10 @@ namespace WindowsApplication1.Tests
         public void Chooser_copies_the_official_database_and_splits_exported_from_unexported()
         {
             Run.Folder();
-            File.WriteAllText("Database/OfficialRelease.cdb", "db");
             Intro intro = new Intro(new string[0]);
 
             Run.Click(intro, "Intro_Load");
-            Assert.Equal("db", File.ReadAllText("Database/CustomDB.cdb"));
+            Assert.Equal(File.ReadAllBytes("Database/OfficialRelease.cdb"), File.ReadAllBytes("Database/CustomDB.cdb"));
             Assert.Equal(new[] { "CustomDB", "OfficialRelease" }, Items(intro, "listbox_list_unexported_db"));
             Assert.Empty(Items(intro, "listbox_list_exported_db"));
 

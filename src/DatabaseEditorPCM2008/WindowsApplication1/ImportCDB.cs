@@ -171,6 +171,7 @@ namespace WindowsApplication1
                             int exp = 0;
                             if(numbers[1].Contains("e-00"))
                             exp = int.Parse(numbers[1][numbers[1].Length -1 ].ToString());
+                            numbers[1] = numbers[1].Split('e')[0];
                             double computed = 0;
                             double fraction = (double.Parse(numbers[1].ToString())) / (Math.Pow(10, (double)numbers[1].Length));
                             if (numbers[0][0] == '-') fraction = -fraction;
