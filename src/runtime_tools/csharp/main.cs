@@ -1163,7 +1163,7 @@ namespace WindowsApplication1 {
 			this.FiltreNom.Location = new System.Drawing.Point(9, 45);
 			this.FiltreNom.Name = "FiltreNom";
 			this.FiltreNom.RowHeadersVisible = false;
-			this.FiltreNom.RowTemplate.Height = 15;
+			this.FiltreNom.RowTemplate.Height = 20;
 			this.FiltreNom.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.FiltreNom.Size = new System.Drawing.Size(225, 632);
 			this.FiltreNom.TabIndex = 58;
@@ -1815,7 +1815,7 @@ namespace WindowsApplication1 {
 			this.FiltreTeam.Location = new System.Drawing.Point(9, 45);
 			this.FiltreTeam.Name = "FiltreTeam";
 			this.FiltreTeam.RowHeadersVisible = false;
-			this.FiltreTeam.RowTemplate.Height = 15;
+			this.FiltreTeam.RowTemplate.Height = 20;
 			this.FiltreTeam.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.FiltreTeam.Size = new System.Drawing.Size(225, 632);
 			this.FiltreTeam.TabIndex = 59;
@@ -2447,6 +2447,7 @@ namespace WindowsApplication1 {
 			// Requis pour la prise en charge du Concepteur Windows Form
 			//
 			InitializeComponent();
+			export_dbname.TextBox.MinimumSize = new System.Drawing.Size(100, 21); // Mono : largeur 0 sinon
 			LoadLocalizedLabels();
 			m_str_nomdb = nomdatabase;
 			CreateListTable();
@@ -3011,6 +3012,7 @@ namespace WindowsApplication1 {
 		private void EditionGrid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
 		{
 		if(EditionGrid.CurrentCell == null) return;
+		bool enEdition = EditionGrid.IsCurrentCellInEditMode;
 		string ColName = EditionGrid.Columns[EditionGrid.CurrentCell.ColumnIndex].Name;
 		string Value = EditionGrid.CurrentCell.EditedFormattedValue.ToString();
 
@@ -3107,6 +3109,7 @@ namespace WindowsApplication1 {
 		{
 		if(!(nFloatValue>=0 && nFloatValue <=0.7)){tools.msgbox("WrongEntry","0 <= uphillsprint <= 0.7 (float)");EditionGrid.CancelEdit();}
 		}
+		e.Cancel = enEdition && !EditionGrid.IsCurrentCellInEditMode; // Mono : CancelEdit quitte l'édition sans rendre l'ancienne valeur
 	}
 
 		private void LoadLocalizedLabels(){

@@ -1,0 +1,276 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+namespace WindowsApplication1.Tests
+{
+    public class ViewTests : IDisposable
+    {
+        main shown;
+
+        // The editor on the sample database, loaded by the chooser and shown (Run.Open leaves it closed).
+        main Open()
+        {
+            Run.Folder();
+            Run.Open(new string[0], "CustomDB");
+            shown = new main("CustomDB");
+            shown.Show();
+            return shown;
+        }
+
+        public void Dispose()
+        {
+            if (shown != null) shown.Dispose();
+        }
+
+        static string Label(string key)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load("lang.xml");
+            return doc.SelectSingleNode("/CyanideLocalize/label[@const='" + key + "']/" + doc.DocumentElement.GetAttribute("lang")).InnerText;
+        }
+
+        static DataGridView Show(main editor, int table)
+        {
+            Run.Get<ListBox>(editor, "listTables").SelectedIndex = table;
+            return Run.Get<DataGridView>(editor, "EditionGrid");
+        }
+
+        static SortedSet<string> Visible(DataGridView grid)
+        {
+            SortedSet<string> headers = new SortedSet<string>();
+            foreach (DataGridViewColumn col in grid.Columns)
+                if (col.Visible) headers.Add(col.HeaderText);
+            return headers;
+        }
+
+        [Fact]
+        public void Each_table_of_the_spreadsheet_shows_its_localized_columns_and_only_first_division_teams()
+        {
+            main editor = Open();
+            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Prenom"), Label("Birthday"), Label("Birthmonth"), Label("Birthyear"), Label("Declin"), Label("Equipe"), Label("Pays") },
+                Visible(Show(editor, 0)));
+            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Prenom"), Label("PLA"), Label("MON"), Label("DES"), Label("PAV"), Label("CLM"), Label("SPR"), Label("ACC"), Label("END"), Label("RES"), Label("REC"), Label("VAL"), Label("BAR"), Label("Potentiel") },
+                Visible(Show(editor, 1)));
+            DataGridView teams = Show(editor, 2);
+            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Abbreviation"), Label("Shortname"), Label("Pays"), Label("OfficialCountry"), Label("GManager"), Label("Mail") }, Visible(teams));
+            List<string> firstDivision = new List<string>();
+            foreach (DataGridViewRow row in teams.Rows) if (row.Visible) firstDivision.Add(row.Cells["gene_sz_name"].Value.ToString());
+            Assert.Equal(new[] { "ALPHA CYCLING", "SIERRA - NEVADA", "TEAM VELO ITALIA" }, firstDivision);
+            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Pays"), Label("UCIclass") }, Visible(Show(editor, 3)));
+            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Course"), Label("Jour"), Label("Mois"), Label("StageN"), Label("Ecarts"), "% MO", "%Uphill Sprint", Label("HasCobble"), "Stage XML" },
+                Visible(Show(editor, 4)));
+        }
+
+        // Types the value into the first row's cell and leaves it; returns the messages and the value kept.
+        static List<string> Edit(main editor, int table, string column, string value, out string kept)
+        {
+            DataGridView grid = Show(editor, table);
+            grid.CurrentCell = grid[column, 0];
+            grid.BeginEdit(false);
+            grid.EditingControl.Text = value;
+            List<string> messages = Run.Messages(delegate { grid.EndEdit(); });
+            kept = grid[column, 0].Value.ToString();
+            return messages;
+        }
+
+        [Fact]
+        public void Spreadsheet_edits_are_checked_refused_with_a_message_or_kept()
+        {
+            main editor = Open();
+            string young = (DateTime.Today.Year - 30).ToString();
+            string[,] rules = {
+                // table, column, refused, kept
+                { "0", "gene_sz_lastname", "dupont", "Durand" },
+                { "0", "gene_i_birth_day", "32", "5" },
+                { "0", "gene_i_birth_month", "13", "6" },
+                { "0", "gene_i_birth_year", "1950", young },
+                { "0", "gene_i_age_decline", "41", "30" },
+                { "1", "value_i_potentiel", "9", "7" },
+                { "1", "charac_f_plain", "86", "80" },
+                { "2", "gene_sz_name", "alpha", "ALPHA TEAM" },
+                { "2", "gene_sz_abbreviation", "ab", "ABC" },
+                { "2", "gene_sz_suffixeMail", "Alpha", "alpha.com" },
+                { "3", "gene_sz_race_name", "paris", "Tour de France" },
+                { "4", "gene_sz_stage_xml", "stage", "stage_1.xml" },
+                { "4", "gene_i_stage_number", "26", "3" },
+                { "4", "gene_f_time_gap", "21", "5" },
+                { "4", "gene_f_mountain", "1.5", "0.5" },
+                { "4", "gene_f_uphillsprint", "0.8", "0.6" },
+            };
+            for (int i = 0; i < rules.GetLength(0); i++)
+            {
+                int table = int.Parse(rules[i, 0]);
+                string column = rules[i, 1], kept;
+                string before = Show(editor, table)[column, 0].Value.ToString();
+
+                List<string> messages = Edit(editor, table, column, rules[i, 2], out kept);
+                Assert.True(messages.Count == 1 && messages[0].StartsWith("Wrong value."), column + " " + rules[i, 2]);
+                Assert.Equal(before, kept);
+
+                Assert.Empty(Edit(editor, table, column, rules[i, 3], out kept));
+                Assert.Equal(rules[i, 3], kept);
+            }
+            Assert.Equal(new[] { "Wrong value. not yet designed" }, Edit(editor, 3, "fkIDnewUCI_class", "2", out _));
+        }
+        // Chooses the row whose column holds the value, as a click in a pick list does.
+        static void Pick(DataGridView list, string column, string value)
+        {
+            foreach (DataGridViewRow row in list.Rows)
+                if (row.Cells[column].Value.ToString() == value) list.CurrentCell = row.Cells[column];
+        }
+
+        [Fact]
+        public void Spreadsheet_pick_lists_change_the_key_and_its_name_and_cobbles_toggle_on_click()
+        {
+            main editor = Open();
+            DataGridView list = Run.Get<DataGridView>(editor, "EditionList");
+            string[,] picks = {
+                // table, column, list column, choice, key column, key
+                { "0", "conv_fkIDcountry", "gene_sz_abbreviation", "ITA", "fkIDcountry", "3" },
+                { "0", "conv_fkIDteam", "gene_sz_name", "TEAM VELO ITALIA", "fkIDteam", "3" },
+                { "2", "conv_fkIDofficial_country", "gene_sz_abbreviation", "BEL", "fkIDofficial_country", "4" },
+                { "4", "conv_fkIDrace", "gene_sz_race_name", "Paris - Nice", "fkIDrace", "1" },
+            };
+            for (int i = 0; i < picks.GetLength(0); i++)
+            {
+                DataGridView grid = Show(editor, int.Parse(picks[i, 0]));
+                grid.CurrentCell = grid[picks[i, 1], 0];
+                Run.Click(editor, "EditionGrid_Click");
+                Assert.True(list.Visible, picks[i, 1]);
+                Pick(list, picks[i, 2], picks[i, 3]);
+                Run.Click(editor, "EditionList_Click");
+                Assert.Equal(picks[i, 3], grid[picks[i, 1], 0].Value.ToString());
+                Assert.Equal(picks[i, 5], grid[picks[i, 4], 0].Value.ToString());
+            }
+
+            DataGridView stages = Show(editor, 4);
+            stages.CurrentCell = stages["gene_b_HasCobble", 0];
+            Assert.Equal("1", stages.CurrentCell.Value.ToString());
+            Run.Click(editor, "EditionGrid_Click");
+            Assert.Equal("0", stages.CurrentCell.Value.ToString());
+            Run.Click(editor, "EditionGrid_Click");
+            Assert.Equal("1", stages.CurrentCell.Value.ToString());
+        }
+
+        static DataRow Row(main editor, int table, string key)
+        {
+            return editor.Database[table].Select(editor.Database[table].Columns[0].ColumnName + " = " + key)[0];
+        }
+
+        static void Tab(main editor, string page)
+        {
+            Run.Get<TabControl>(editor, "MultiTable").SelectedTab = Run.Get<TabPage>(editor, page);
+        }
+
+        static List<string> Leave(main editor, string field, string text)
+        {
+            Run.Get<TextBox>(editor, field).Text = text;
+            return Run.Messages(delegate { Run.Call(editor, field + "_Validating", null, new CancelEventArgs()); });
+        }
+
+        [Fact]
+        public void Rider_card_lists_riders_by_name_finds_them_and_checks_each_edit()
+        {
+            main editor = Open();
+            Tab(editor, "CyclistView");
+            DataGridView riders = Run.Get<DataGridView>(editor, "FiltreNom");
+            List<string> names = new List<string>();
+            foreach (DataGridViewRow row in riders.Rows) names.Add(row.Cells["gene_sz_lastname"].Value.ToString());
+            Assert.Equal(new[] { "Dupont", "García", "Müller", "Peeters", "Rossi", "Van Dijk" }, names);
+
+            Run.Get<TextBox>(editor, "SearchTextCyclist").Text = "ro";
+            Assert.Equal("3", Run.Get<TextBox>(editor, "rider_ID").Text);
+            Assert.Equal("Rossi", Run.Get<TextBox>(editor, "rider_name").Text);
+
+            string wrong = "Wrong value, the old value is put back.";
+            Assert.Empty(Leave(editor, "rider_name", "Rossini"));
+            Assert.Equal(new[] { wrong }, Leave(editor, "rider_name", "rossi"));
+            Assert.Equal("Rossini", Run.Get<TextBox>(editor, "rider_name").Text);
+            Assert.Empty(Leave(editor, "rider_day", "5"));
+            Assert.Equal(new[] { wrong }, Leave(editor, "rider_day", "32"));
+            Assert.Equal("5", Run.Get<TextBox>(editor, "rider_day").Text);
+            DataRow rossi = Row(editor, 0, "3");
+            Assert.Equal("Rossini", rossi["gene_sz_lastname"]);
+            Assert.Equal("5", rossi["gene_i_birth_day"].ToString());
+
+            CheckBox world = Run.Get<CheckBox>(editor, "CyclistView_worldCH_chkbox");
+            world.Checked = true;
+            Assert.Equal("1", rossi["gene_b_is_world_champion"].ToString());
+            world.Checked = false;
+            Assert.Equal("0", rossi["gene_b_is_world_champion"].ToString());
+
+            Run.Click(editor, "rider_team_Click");
+            Pick(Run.Get<DataGridView>(editor, "EditionList2"), "gene_sz_name", "ALPHA CYCLING");
+            Run.Click(editor, "EditionList2_Click");
+            Run.Click(editor, "rider_country_Click");
+            Pick(Run.Get<DataGridView>(editor, "EditionList3"), "gene_sz_abbreviation", "ESP");
+            Run.Click(editor, "EditionList3_Click");
+            Assert.Equal("1", rossi["fkIDteam"].ToString());
+            Assert.Equal("ALPHA CYCLING", Run.Get<TextBox>(editor, "rider_team").Text);
+            Assert.Equal("2", rossi["fkIDcountry"].ToString());
+            Assert.Equal("ESP", Run.Get<TextBox>(editor, "rider_country").Text);
+        }
+
+        [Fact]
+        public void Team_card_finds_teams_checks_each_field_and_picks_its_countries()
+        {
+            main editor = Open();
+            Tab(editor, "TeamView");
+            Run.Get<TextBox>(editor, "SearchTextTeam").Text = "sie";
+            Assert.Equal("SIERRA - NEVADA", Run.Get<TextBox>(editor, "team_name").Text);
+            DataRow sierra = Row(editor, 1, "2");
+
+            string[,] fields = {
+                { "team_name", "gene_sz_name", "sierra", "SIERRA TEAM" },
+                { "team_abb", "gene_sz_abbreviation", "si", "SNV" },
+                { "team_shortname", "gene_sz_shortname", "Sierra", "SNV" },
+                { "team_manG", "gene_sz_manager_general", "juan", "Pedro Ortega" },
+                { "team_mail", "gene_sz_suffixeMail", "Sierra", "sierra.com" },
+            };
+            for (int i = 0; i < fields.GetLength(0); i++)
+            {
+                string before = sierra[fields[i, 1]].ToString();
+                Assert.Single(Leave(editor, fields[i, 0], fields[i, 2]));
+                Assert.Equal(before, Run.Get<TextBox>(editor, fields[i, 0]).Text);
+                Assert.Empty(Leave(editor, fields[i, 0], fields[i, 3]));
+                Assert.Equal(fields[i, 3], sierra[fields[i, 1]]);
+            }
+
+            Run.Click(editor, "team_country_Click");
+            Pick(Run.Get<DataGridView>(editor, "EditionList4"), "gene_sz_abbreviation", "NED");
+            Run.Click(editor, "EditionList4_Click");
+            Run.Click(editor, "team_countryOFF_Click");
+            Pick(Run.Get<DataGridView>(editor, "EditionList5"), "gene_sz_abbreviation", "GER");
+            Run.Click(editor, "EditionList5_Click");
+            Assert.Equal("5", sierra["fkIDcountry"].ToString());
+            Assert.Equal("NED", Run.Get<TextBox>(editor, "team_country").Text);
+            Assert.Equal("6", sierra["fkIDofficial_country"].ToString());
+            Assert.Equal("GER", Run.Get<TextBox>(editor, "team_countryOFF").Text);
+        }
+
+        [Fact]
+        public void Editor_flags_relabel_the_window_and_credits_are_shown()
+        {
+            main editor = Open();
+            ToolStripMenuItem menu = Run.Get<ToolStripMenuItem>(editor, "LangMenu");
+            string[] codes = { "FR", "EN", "ES", "IT", "PO", "DE", "DU" };
+            for (int i = 0; i < codes.Length; i++)
+            {
+                menu.DropDownItems[i].PerformClick();
+                Assert.Equal(Label("TableView"), Run.Get<TabPage>(editor, "TableView").Text);
+                Assert.Equal(Label("DonneeCycliste"), Run.Get<ListBox>(editor, "listTables").Items[0]);
+                Assert.Equal(Label("btn_QuickSave"), Run.Get<ToolStripMenuItem>(editor, "btn_QuickSave").Text);
+            }
+            Assert.Equal("DU", new System.Xml.XPath.XPathDocument("lang.xml").CreateNavigator().SelectSingleNode("/CyanideLocalize/@lang").Value);
+
+            List<string> credits = Run.Messages(delegate { Run.Get<ToolStripMenuItem>(editor, "creditsmenu").PerformClick(); });
+            Assert.Single(credits);
+            Assert.StartsWith("PCM Database Editor 2008", credits[0]);
+        }
+    }
+}
