@@ -157,6 +157,14 @@ namespace WindowsApplication1.Tests
             Assert.Equal("1", stages.CurrentCell.Value.ToString());
         }
 
+        // Opens the field's pick list and chooses the row whose column holds the value.
+        static void Choose(main editor, string field, string list, string column, string value)
+        {
+            Run.Click(editor, field + "_Click");
+            Pick(Run.Get<DataGridView>(editor, list), column, value);
+            Run.Click(editor, list + "_Click");
+        }
+
         static DataRow Row(main editor, int table, string key)
         {
             return editor.Database[table].Select(editor.Database[table].Columns[0].ColumnName + " = " + key)[0];
@@ -204,12 +212,8 @@ namespace WindowsApplication1.Tests
             world.Checked = false;
             Assert.Equal("0", rossi["gene_b_is_world_champion"].ToString());
 
-            Run.Click(editor, "rider_team_Click");
-            Pick(Run.Get<DataGridView>(editor, "EditionList2"), "gene_sz_name", "ALPHA CYCLING");
-            Run.Click(editor, "EditionList2_Click");
-            Run.Click(editor, "rider_country_Click");
-            Pick(Run.Get<DataGridView>(editor, "EditionList3"), "gene_sz_abbreviation", "ESP");
-            Run.Click(editor, "EditionList3_Click");
+            Choose(editor, "rider_team", "EditionList2", "gene_sz_name", "ALPHA CYCLING");
+            Choose(editor, "rider_country", "EditionList3", "gene_sz_abbreviation", "ESP");
             Assert.Equal("1", rossi["fkIDteam"].ToString());
             Assert.Equal("ALPHA CYCLING", Run.Get<TextBox>(editor, "rider_team").Text);
             Assert.Equal("2", rossi["fkIDcountry"].ToString());
@@ -241,12 +245,8 @@ namespace WindowsApplication1.Tests
                 Assert.Equal(fields[i, 3], sierra[fields[i, 1]]);
             }
 
-            Run.Click(editor, "team_country_Click");
-            Pick(Run.Get<DataGridView>(editor, "EditionList4"), "gene_sz_abbreviation", "NED");
-            Run.Click(editor, "EditionList4_Click");
-            Run.Click(editor, "team_countryOFF_Click");
-            Pick(Run.Get<DataGridView>(editor, "EditionList5"), "gene_sz_abbreviation", "GER");
-            Run.Click(editor, "EditionList5_Click");
+            Choose(editor, "team_country", "EditionList4", "gene_sz_abbreviation", "NED");
+            Choose(editor, "team_countryOFF", "EditionList5", "gene_sz_abbreviation", "GER");
             Assert.Equal("5", sierra["fkIDcountry"].ToString());
             Assert.Equal("NED", Run.Get<TextBox>(editor, "team_country").Text);
             Assert.Equal("6", sierra["fkIDofficial_country"].ToString());
