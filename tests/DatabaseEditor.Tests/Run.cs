@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -49,6 +50,14 @@ namespace WindowsApplication1.Tests
             Editor = null;
             Messages(delegate { Click(intro, "button_load_database_Click"); });
             return Editor;
+        }
+
+        // A label of lang.xml, in the given language or else in the one chosen there.
+        public static string Label(string key, string lang = null)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load("lang.xml");
+            return doc.SelectSingleNode("/CyanideLocalize/label[@const='" + key + "']/" + (lang ?? doc.DocumentElement.GetAttribute("lang"))).InnerText;
         }
 
         public static object Call(object target, string method, params object[] args)

@@ -35,19 +35,12 @@ namespace WindowsApplication1.Tests
             Assert.Equal(new[] { "CustomDB" }, Items(intro, "listbox_list_exported_db"));
         }
 
-        static string Text(string key, string lang)
-        {
-            XmlDocument doc = new XmlDocument();
-            doc.Load("lang.xml");
-            return doc.SelectSingleNode("/CyanideLocalize/label[@const='" + key + "']/" + lang).InnerText;
-        }
-
         [Fact]
         public void Each_flag_of_the_chooser_writes_its_language_and_relabels_the_window()
         {
             Run.Folder();
             Intro intro = new Intro(new string[0]);
-            Assert.Equal(Text("Label_exported_db", "EN"), Run.Get<Label>(intro, "Label_exported_db").Text);
+            Assert.Equal(Run.Label("Label_exported_db", "EN"), Run.Get<Label>(intro, "Label_exported_db").Text);
 
             ToolStripMenuItem menu = Run.Get<ToolStripMenuItem>(intro, "LangMenu");
             string[] codes = { "FR", "EN", "ES", "IT", "PO", "DE", "DU" };
@@ -57,8 +50,8 @@ namespace WindowsApplication1.Tests
                 XmlDocument doc = new XmlDocument();
                 doc.Load("lang.xml");
                 Assert.Equal(codes[i], doc.DocumentElement.GetAttribute("lang"));
-                Assert.Equal(Text("Label_exported_db", codes[i]), Run.Get<Label>(intro, "Label_exported_db").Text);
-                Assert.Equal(Text("button_load_database", codes[i]), Run.Get<Button>(intro, "button_load_database").Text);
+                Assert.Equal(Run.Label("Label_exported_db", codes[i]), Run.Get<Label>(intro, "Label_exported_db").Text);
+                Assert.Equal(Run.Label("button_load_database", codes[i]), Run.Get<Button>(intro, "button_load_database").Text);
             }
         }
 
@@ -77,7 +70,7 @@ namespace WindowsApplication1.Tests
             doc.Load("lang.xml");
             Assert.Equal("EN", doc.DocumentElement.GetAttribute("lang"));
             Assert.Equal((int)Param.Languages.EN, tools.GetLangue(doc));
-            Assert.Equal(Text("Label_exported_db", "EN"), Run.Get<Label>(intro, "Label_exported_db").Text);
+            Assert.Equal(Run.Label("Label_exported_db", "EN"), Run.Get<Label>(intro, "Label_exported_db").Text);
             Assert.Equal(new[] { "Unknown language in lang.xml, English is chosen." }, shown);
         }
     }

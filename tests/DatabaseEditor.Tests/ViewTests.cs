@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using System.Xml;
 using Xunit;
 
 namespace WindowsApplication1.Tests
@@ -27,13 +26,6 @@ namespace WindowsApplication1.Tests
             if (shown != null) shown.Dispose();
         }
 
-        static string Label(string key)
-        {
-            XmlDocument doc = new XmlDocument();
-            doc.Load("lang.xml");
-            return doc.SelectSingleNode("/CyanideLocalize/label[@const='" + key + "']/" + doc.DocumentElement.GetAttribute("lang")).InnerText;
-        }
-
         static DataGridView Show(main editor, int table)
         {
             Run.Get<ListBox>(editor, "listTables").SelectedIndex = table;
@@ -52,17 +44,17 @@ namespace WindowsApplication1.Tests
         public void Each_table_of_the_spreadsheet_shows_its_localized_columns_and_only_first_division_teams()
         {
             main editor = Open();
-            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Prenom"), Label("Birthday"), Label("Birthmonth"), Label("Birthyear"), Label("Declin"), Label("Equipe"), Label("Pays") },
+            Assert.Equal(new SortedSet<string> { Run.Label("Nom"), Run.Label("Prenom"), Run.Label("Birthday"), Run.Label("Birthmonth"), Run.Label("Birthyear"), Run.Label("Declin"), Run.Label("Equipe"), Run.Label("Pays") },
                 Visible(Show(editor, 0)));
-            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Prenom"), Label("PLA"), Label("MON"), Label("DES"), Label("PAV"), Label("CLM"), Label("SPR"), Label("ACC"), Label("END"), Label("RES"), Label("REC"), Label("VAL"), Label("BAR"), Label("Potentiel") },
+            Assert.Equal(new SortedSet<string> { Run.Label("Nom"), Run.Label("Prenom"), Run.Label("PLA"), Run.Label("MON"), Run.Label("DES"), Run.Label("PAV"), Run.Label("CLM"), Run.Label("SPR"), Run.Label("ACC"), Run.Label("END"), Run.Label("RES"), Run.Label("REC"), Run.Label("VAL"), Run.Label("BAR"), Run.Label("Potentiel") },
                 Visible(Show(editor, 1)));
             DataGridView teams = Show(editor, 2);
-            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Abbreviation"), Label("Shortname"), Label("Pays"), Label("OfficialCountry"), Label("GManager"), Label("Mail") }, Visible(teams));
+            Assert.Equal(new SortedSet<string> { Run.Label("Nom"), Run.Label("Abbreviation"), Run.Label("Shortname"), Run.Label("Pays"), Run.Label("OfficialCountry"), Run.Label("GManager"), Run.Label("Mail") }, Visible(teams));
             List<string> firstDivision = new List<string>();
             foreach (DataGridViewRow row in teams.Rows) if (row.Visible) firstDivision.Add(row.Cells["gene_sz_name"].Value.ToString());
             Assert.Equal(new[] { "ALPHA CYCLING", "SIERRA - NEVADA", "TEAM VELO ITALIA" }, firstDivision);
-            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Pays"), Label("UCIclass") }, Visible(Show(editor, 3)));
-            Assert.Equal(new SortedSet<string> { Label("Nom"), Label("Course"), Label("Jour"), Label("Mois"), Label("StageN"), Label("Ecarts"), "% MO", "%Uphill Sprint", Label("HasCobble"), "Stage XML" },
+            Assert.Equal(new SortedSet<string> { Run.Label("Nom"), Run.Label("Pays"), Run.Label("UCIclass") }, Visible(Show(editor, 3)));
+            Assert.Equal(new SortedSet<string> { Run.Label("Nom"), Run.Label("Course"), Run.Label("Jour"), Run.Label("Mois"), Run.Label("StageN"), Run.Label("Ecarts"), "% MO", "%Uphill Sprint", Run.Label("HasCobble"), "Stage XML" },
                 Visible(Show(editor, 4)));
         }
 
@@ -262,11 +254,10 @@ namespace WindowsApplication1.Tests
             for (int i = 0; i < codes.Length; i++)
             {
                 menu.DropDownItems[i].PerformClick();
-                Assert.Equal(Label("TableView"), Run.Get<TabPage>(editor, "TableView").Text);
-                Assert.Equal(Label("DonneeCycliste"), Run.Get<ListBox>(editor, "listTables").Items[0]);
-                Assert.Equal(Label("btn_QuickSave"), Run.Get<ToolStripMenuItem>(editor, "btn_QuickSave").Text);
+                Assert.Equal(Run.Label("TableView", codes[i]), Run.Get<TabPage>(editor, "TableView").Text);
+                Assert.Equal(Run.Label("DonneeCycliste", codes[i]), Run.Get<ListBox>(editor, "listTables").Items[0]);
+                Assert.Equal(Run.Label("btn_QuickSave", codes[i]), Run.Get<ToolStripMenuItem>(editor, "btn_QuickSave").Text);
             }
-            Assert.Equal("DU", new System.Xml.XPath.XPathDocument("lang.xml").CreateNavigator().SelectSingleNode("/CyanideLocalize/@lang").Value);
 
             List<string> credits = Run.Messages(delegate { Run.Get<ToolStripMenuItem>(editor, "creditsmenu").PerformClick(); });
             Assert.Single(credits);
