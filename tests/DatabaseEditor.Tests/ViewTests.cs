@@ -149,12 +149,13 @@ namespace WindowsApplication1.Tests
             Assert.Equal("1", stages.CurrentCell.Value.ToString());
         }
 
-        // Opens the field's pick list and chooses the row whose column holds the value.
+        // Opens the field's pick list, chooses the row whose column holds the value, and checks that the field shows it.
         static void Choose(main editor, string field, string list, string column, string value)
         {
             Run.Click(editor, field + "_Click");
             Pick(Run.Get<DataGridView>(editor, list), column, value);
             Run.Click(editor, list + "_Click");
+            Assert.Equal(value, Run.Get<TextBox>(editor, field).Text);
         }
 
         static DataRow Row(main editor, int table, string key)
@@ -207,9 +208,7 @@ namespace WindowsApplication1.Tests
             Choose(editor, "rider_team", "EditionList2", "gene_sz_name", "ALPHA CYCLING");
             Choose(editor, "rider_country", "EditionList3", "gene_sz_abbreviation", "ESP");
             Assert.Equal("1", rossi["fkIDteam"].ToString());
-            Assert.Equal("ALPHA CYCLING", Run.Get<TextBox>(editor, "rider_team").Text);
             Assert.Equal("2", rossi["fkIDcountry"].ToString());
-            Assert.Equal("ESP", Run.Get<TextBox>(editor, "rider_country").Text);
         }
 
         [Fact]
@@ -240,9 +239,7 @@ namespace WindowsApplication1.Tests
             Choose(editor, "team_country", "EditionList4", "gene_sz_abbreviation", "NED");
             Choose(editor, "team_countryOFF", "EditionList5", "gene_sz_abbreviation", "GER");
             Assert.Equal("5", sierra["fkIDcountry"].ToString());
-            Assert.Equal("NED", Run.Get<TextBox>(editor, "team_country").Text);
             Assert.Equal("6", sierra["fkIDofficial_country"].ToString());
-            Assert.Equal("GER", Run.Get<TextBox>(editor, "team_countryOFF").Text);
         }
 
         [Fact]
