@@ -175,7 +175,7 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
-        public void Rider_card_lists_riders_by_name_finds_them_and_checks_each_edit()
+        public void Rider_card_lists_riders_by_name_finds_them_up_and_down_and_checks_each_edit()
         {
             main editor = Open();
             Tab(editor, "CyclistView");
@@ -209,14 +209,23 @@ namespace WindowsApplication1.Tests
             Choose(editor, "rider_country", "EditionList3", "gene_sz_abbreviation", "ESP");
             Assert.Equal("1", rossi["fkIDteam"].ToString());
             Assert.Equal("2", rossi["fkIDcountry"].ToString());
+
+            riders.CurrentCell = riders["gene_sz_lastname", riders.RowCount - 1];
+            Run.Get<TextBox>(editor, "SearchTextCyclist").Text = "pe";
+            Assert.Equal("Peeters", Run.Get<TextBox>(editor, "rider_name").Text);
         }
 
         [Fact]
-        public void Team_card_finds_teams_checks_each_field_and_picks_its_countries()
+        public void Team_card_finds_teams_up_and_down_checks_each_field_and_picks_its_countries()
         {
             main editor = Open();
             Tab(editor, "TeamView");
-            Run.Get<TextBox>(editor, "SearchTextTeam").Text = "sie";
+            TextBox search = Run.Get<TextBox>(editor, "SearchTextTeam");
+            search.Text = "te";
+            Assert.Equal("TEAM VELO ITALIA", Run.Get<TextBox>(editor, "team_name").Text);
+            DataGridView teams = Run.Get<DataGridView>(editor, "FiltreTeam");
+            teams.CurrentCell = teams["gene_sz_name", teams.RowCount - 1];
+            search.Text = "sie";
             Assert.Equal("SIERRA - NEVADA", Run.Get<TextBox>(editor, "team_name").Text);
             DataRow sierra = Row(editor, 1, "2");
 

@@ -2587,7 +2587,7 @@ namespace WindowsApplication1 {
 				else ligneactuelle=maxindex/2;
 				int status=sregex.ToLower().CompareTo(FiltreNom["gene_sz_lastname",ligneactuelle].Value.ToString().ToLower());
 				if (status>0) while((sregex.ToLower().CompareTo(FiltreNom["gene_sz_lastname",ligneactuelle].Value.ToString().ToLower())>0) && ligneactuelle<maxindex)ligneactuelle++;
-				else if (status<0) while((sregex.ToLower().CompareTo(FiltreNom["gene_sz_lastname",ligneactuelle].Value.ToString().ToLower())<0) && ligneactuelle>0 )ligneactuelle--;
+				else if (status<0) while(ligneactuelle>0 && (sregex.ToLower().CompareTo(FiltreNom["gene_sz_lastname",ligneactuelle-1].Value.ToString().ToLower())<=0))ligneactuelle--;
 				FiltreNom.FirstDisplayedCell=FiltreNom["gene_sz_lastname",ligneactuelle];
 				UpdateFrameEtatCivil(Int32.Parse(FiltreNom["IDcyclist",ligneactuelle].Value.ToString()),0);
 				}	
@@ -2603,7 +2603,7 @@ namespace WindowsApplication1 {
 				else ligneactuelle=maxindex/2;
 				int status=sregex.ToLower().CompareTo(FiltreTeam["gene_sz_name",ligneactuelle].Value.ToString().ToLower());
 				if (status>0) while((sregex.ToLower().CompareTo(FiltreTeam["gene_sz_name",ligneactuelle].Value.ToString().ToLower())>0) && ligneactuelle<maxindex)ligneactuelle++;
-				else if (status<0) while((sregex.ToLower().CompareTo(FiltreTeam["gene_sz_name",ligneactuelle].Value.ToString().ToLower())<0) && ligneactuelle>0 )ligneactuelle--;
+				else if (status<0) while(ligneactuelle>0 && (sregex.ToLower().CompareTo(FiltreTeam["gene_sz_name",ligneactuelle-1].Value.ToString().ToLower())<=0))ligneactuelle--;
 				FiltreTeam.FirstDisplayedCell=FiltreTeam["gene_sz_name",ligneactuelle];
 				UpdateFrameTeam(Int32.Parse(FiltreTeam["IDteam",ligneactuelle].Value.ToString()),1);
 			}	
@@ -3388,13 +3388,13 @@ namespace WindowsApplication1 {
 			EditionList4.SetBounds(posX,posY ,width,height);
 			
 			//gestion de l'autoselection
+			EditionList4.Visible=true;
 			LoadDataGrid(7,this.EditionList4);
 			int CurrentTeamID = Int32.Parse(team_ID.Text);
 			int teamDB = 1;
 			int teamC = Int32.Parse(GetEROW_KeyValue(Database[teamDB],CurrentTeamID,Database[teamDB].Columns.IndexOf("fkIDcountry")).ToString());
 			int Index = 0;
 			while(EditionList4["IDcountry",Index].Value.ToString() != teamC.ToString()) Index++;
-			EditionList4.Visible=true;
 			EditionList4.FirstDisplayedCell = EditionList4[1,Index];
 			EditionList4.Rows[Index].Selected = true;
 			}
@@ -3437,13 +3437,13 @@ namespace WindowsApplication1 {
 			EditionList5.SetBounds(posX,posY ,width,height);
 			
 			//gestion de l'autoselection
+			EditionList5.Visible=true;
 			LoadDataGrid(7,this.EditionList5);
 			int CurrentTeamID = Int32.Parse(team_ID.Text);
 			int teamDB = 1;
 			int teamC = Int32.Parse(GetEROW_KeyValue(Database[teamDB],CurrentTeamID,Database[teamDB].Columns.IndexOf("fkIDofficial_country")).ToString());
 			int Index = 0;
 			while(EditionList5["IDcountry",Index].Value.ToString() != teamC.ToString()) Index++;
-			EditionList5.Visible=true;
 			EditionList5.FirstDisplayedCell = EditionList5[1,Index];
 			EditionList5.Rows[Index].Selected = true;
 			}
