@@ -40,7 +40,7 @@ namespace WindowsApplication1
                     System.IO.File.Copy(Path.str_PCM_OFFICIALDB_DIRECTORY + "OfficialRelease.cdb", Path.str_PCM_CUSTOMDB_DIRECTORY + "CustomDB.cdb");
             }
 
-            string[] dblist = System.IO.Directory.GetFiles(Path.str_PCM_CUSTOMDB_DIRECTORY);
+            string[] dblist = System.IO.Directory.GetFiles(Path.str_PCM_CUSTOMDB_DIRECTORY, "*.cdb");
 
             listbox_list_unexported_db.Items.Clear();
             listbox_list_exported_db.Items.Clear();

@@ -43,7 +43,7 @@ namespace WindowsApplication1
         public static string regex_firstlastname = @"^(([" + carac_majetendus + @"]){1}[" + carac_majetendus + carac_etendus + @"-.\s]+)$";
         public static string regex_racestagename = @"^(([" + carac_majetendus + @"0-9]){1}[" + carac_majetendus + carac_etendus + @"0-9-_/.()\s]+)$";
         public static string regex_teamname = @"^([" + carac_majetendus + @"0-9_.-]+)(\s([" + carac_majetendus + @"0-9-_.]+))*$"; // 1 léger espace entre mots
-        public static string regex_teamabb = @"^[A-Z0-9.]{3}|(-){1}$";
+        public static string regex_teamabb = @"^([A-Z0-9.]{3}|(-){1})$";
         public static string regex_mailsuffix = @"^[a-z0-9]+.[a-z0-9]{2,3}";
     }
 

@@ -21,6 +21,7 @@ namespace WindowsApplication1.Tests
         public void Chooser_copies_the_official_database_and_splits_exported_from_unexported()
         {
             Run.Folder();
+            File.WriteAllText("Database/notes.txt", "not a database");
             Intro intro = new Intro(new string[0]);
 
             Run.Click(intro, "Intro_Load");

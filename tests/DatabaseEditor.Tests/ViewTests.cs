@@ -74,23 +74,22 @@ namespace WindowsApplication1.Tests
         public void Spreadsheet_edits_are_checked_refused_with_a_message_or_kept()
         {
             main editor = Open();
-            string young = (DateTime.Today.Year - 30).ToString();
             string[,] rules = {
                 // table, column, refused, kept
                 { "0", "gene_sz_lastname", "dupont", "Durand" },
                 { "0", "gene_i_birth_day", "32", "5" },
                 { "0", "gene_i_birth_month", "13", "6" },
-                { "0", "gene_i_birth_year", "1950", young },
+                { "0", "gene_i_birth_year", "2000", "1977" },   // ages counted from 2007, as the export does
                 { "0", "gene_i_age_decline", "41", "30" },
                 { "1", "value_i_potentiel", "9", "7" },
                 { "1", "charac_f_plain", "86", "80" },
                 { "2", "gene_sz_name", "alpha", "ALPHA TEAM" },
-                { "2", "gene_sz_abbreviation", "ab", "ABC" },
+                { "2", "gene_sz_abbreviation", "ABCD", "ABC" },
                 { "2", "gene_sz_suffixeMail", "Alpha", "alpha.com" },
                 { "3", "gene_sz_race_name", "paris", "Tour de France" },
                 { "4", "gene_sz_stage_xml", "stage", "stage_1.xml" },
                 { "4", "gene_i_stage_number", "26", "3" },
-                { "4", "gene_f_time_gap", "21", "5" },
+                { "4", "gene_f_time_gap", "20.5", "5" },
                 { "4", "gene_f_mountain", "1.5", "0.5" },
                 { "4", "gene_f_uphillsprint", "0.8", "0.6" },
             };
@@ -132,6 +131,11 @@ namespace WindowsApplication1.Tests
             {
                 DataGridView grid = Show(editor, int.Parse(picks[i, 0]));
                 grid.CurrentCell = grid[picks[i, 1], 0];
+                string before = grid[picks[i, 1], 0].Value.ToString();
+                Run.Click(editor, "EditionGrid_Click");
+                Run.Click(editor, "EditionList_Click");   // a click beside the names changes nothing
+                Assert.Equal(before, grid[picks[i, 1], 0].Value.ToString());
+                Assert.False(list.Visible, picks[i, 1]);
                 Run.Click(editor, "EditionGrid_Click");
                 Assert.True(list.Visible, picks[i, 1]);
                 Pick(list, picks[i, 2], picks[i, 3]);
@@ -152,6 +156,11 @@ namespace WindowsApplication1.Tests
         // Opens the field's pick list, chooses the row whose column holds the value, and checks that the field shows it.
         static void Choose(main editor, string field, string list, string column, string value)
         {
+            string before = Run.Get<TextBox>(editor, field).Text;
+            Run.Click(editor, field + "_Click");
+            Run.Click(editor, list + "_Click");   // a click beside the names changes nothing
+            Assert.Equal(before, Run.Get<TextBox>(editor, field).Text);
+            Assert.False(Run.Get<DataGridView>(editor, list).Visible);
             Run.Click(editor, field + "_Click");
             Pick(Run.Get<DataGridView>(editor, list), column, value);
             Run.Click(editor, list + "_Click");
@@ -195,6 +204,7 @@ namespace WindowsApplication1.Tests
             Assert.Empty(Leave(editor, "rider_day", "5"));
             Assert.Equal(new[] { wrong }, Leave(editor, "rider_day", "32"));
             Assert.Equal("5", Run.Get<TextBox>(editor, "rider_day").Text);
+            Assert.Empty(Leave(editor, "rider_year", "1977"));
             DataRow rossi = Row(editor, 0, "3");
             Assert.Equal("Rossini", rossi["gene_sz_lastname"]);
             Assert.Equal("5", rossi["gene_i_birth_day"].ToString());
@@ -259,7 +269,9 @@ namespace WindowsApplication1.Tests
             string[] codes = { "FR", "EN", "ES", "IT", "PO", "DE", "DU" };
             for (int i = 0; i < codes.Length; i++)
             {
+                Run.Get<ListBox>(editor, "listTables").SelectedIndex = 4;
                 menu.DropDownItems[i].PerformClick();
+                Assert.Equal("STA_stage", ((DataTable)Run.Get<DataGridView>(editor, "EditionGrid").DataSource).TableName);
                 Assert.Equal(Run.Label("TableView", codes[i]), Run.Get<TabPage>(editor, "TableView").Text);
                 Assert.Equal(Run.Label("DonneeCycliste", codes[i]), Run.Get<ListBox>(editor, "listTables").Items[0]);
                 Assert.Equal(Run.Label("btn_QuickSave", codes[i]), Run.Get<ToolStripMenuItem>(editor, "btn_QuickSave").Text);

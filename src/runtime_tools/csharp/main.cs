@@ -2944,6 +2944,7 @@ namespace WindowsApplication1 {
 			{
 				EditionList.Visible= true;
 				LoadDataGrid(7,this.EditionList);
+				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 				int myOid = Int32.Parse(EditionGrid["fkIDcountry", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDcountry",Index].Value.ToString() != myOid.ToString()) Index++;
@@ -2955,6 +2956,7 @@ namespace WindowsApplication1 {
 			{
 				EditionList.Visible=true;
 				LoadDataGrid(7,this.EditionList);
+				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 				int myOid = Int32.Parse(EditionGrid["fkIDofficial_country", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDcountry",Index].Value.ToString() != myOid.ToString()) Index++;
@@ -2965,6 +2967,7 @@ namespace WindowsApplication1 {
 			{
 				EditionList.Visible=true;
 				LoadDataGrid(6,this.EditionList);
+				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 				int myOid = Int32.Parse(EditionGrid["fkIDteam", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDteam",Index].Value.ToString() != myOid.ToString()) Index++;
@@ -2976,6 +2979,7 @@ namespace WindowsApplication1 {
 			{
 				EditionList.Visible=true;
 				LoadDataGrid(8,this.EditionList);
+				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 				int myOid = Int32.Parse(EditionGrid["fkIDrace", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDrace",Index].Value.ToString() != myOid.ToString()) Index++;
@@ -2995,6 +2999,7 @@ namespace WindowsApplication1 {
 		//TABLEUR INTERFACE, choix dans la Popup list
 		private void EditionList_Click(object sender, System.EventArgs e)
 		{
+		if(EditionList.CurrentCell == null) {EditionList.Visible = false; return;}
 		string datagridname=EditionGrid.Columns[EditionGrid.CurrentCell.ColumnIndex].Name.Replace("conv_","");
 		int myOid = Int32.Parse(EditionList[0,EditionList.CurrentCell.RowIndex].Value.ToString());
 		//maj des ID et conv du DataGrid
@@ -3071,7 +3076,7 @@ namespace WindowsApplication1 {
 		}
 		else if  (ColName.Equals("gene_i_birth_year"))
 		{
-		int age = DateTime.Today.Year - nIntValue;
+		int age = 2007 - nIntValue;
 		if(!(age>=15 && age <= 45)) {tools.msgbox("WrongEntry","15 <= age <= 45");EditionGrid.CancelEdit();}
 		}
 		else if  (ColName.Equals("gene_i_stage_number"))
@@ -3095,7 +3100,7 @@ namespace WindowsApplication1 {
 		
 		else  if  (ColName.Equals("gene_f_time_gap"))
 		{
-		if(!(nIntValue>=0 && nIntValue <=20)) {tools.msgbox("WrongEntry","0 <= timegap <= 20");EditionGrid.CancelEdit();}
+		if(!(nFloatValue>=0 && nFloatValue <=20)) {tools.msgbox("WrongEntry","0 <= timegap <= 20");EditionGrid.CancelEdit();}
 		}
 		else  if  (ColName.StartsWith("charac_f"))
 		{
@@ -3236,7 +3241,7 @@ namespace WindowsApplication1 {
 		{ValidateRiderValue(0 , this.rider_month,1,12 ,"gene_i_birth_month");}
 		
 		private void rider_year_Validating(object sender, System.ComponentModel.CancelEventArgs e) 
-		{ValidateRiderValue(0 , this.rider_year,DateTime.Today.Year-45,DateTime.Today.Year-15 ,"gene_i_birth_year");}
+		{ValidateRiderValue(0 , this.rider_year,2007-45,2007-15 ,"gene_i_birth_year");}
 		
 		private void rider_taille_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{ValidateRiderValue(0 , this.rider_taille,150,210 ,"gene_f_size");}
@@ -3316,6 +3321,7 @@ namespace WindowsApplication1 {
 			//gestion de l'autoselection
 			EditionList2.Show();
 			LoadDataGrid(6,this.EditionList2);
+			EditionList2.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 			int CurrentCyclistID = Int32.Parse(rider_ID.Text);
 			int cyclistDB = 0;
 			int cyclistTEAM = Int32.Parse(GetEROW_KeyValue(Database[cyclistDB],CurrentCyclistID,Database[cyclistDB].Columns.IndexOf("fkIDteam")).ToString());
@@ -3328,7 +3334,7 @@ namespace WindowsApplication1 {
 		
 		//TEAM CLICK
 		private void EditionList2_Click(object sender, System.EventArgs e) {
-			if(EditionList2.CurrentCell == null) EditionList2.Visible = false; 
+			if(EditionList2.CurrentCell == null) {EditionList2.Visible = false; return;} 
 			int index = EditionList2.CurrentCell.RowIndex;
 			int IDequipe = Int32.Parse(EditionList2["IDteam",index].Value.ToString());
 			int IDcyclist = Int32.Parse(rider_ID.Text);
@@ -3354,6 +3360,7 @@ namespace WindowsApplication1 {
 			//gestion de l'autoselection
 			EditionList3.Visible=true;
 			LoadDataGrid(7,this.EditionList3);
+			EditionList3.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 			int CurrentCyclistID = Int32.Parse(rider_ID.Text);
 			int cyclistDB = 0;
 			int cyclistC = Int32.Parse(GetEROW_KeyValue(Database[cyclistDB],CurrentCyclistID,Database[cyclistDB].Columns.IndexOf("fkIDcountry")).ToString());
@@ -3363,7 +3370,7 @@ namespace WindowsApplication1 {
 			}
 
 		private void EditionList3_Click(object sender, System.EventArgs e) {
-			if(EditionList3.CurrentCell == null) EditionList3.Visible = false; 
+			if(EditionList3.CurrentCell == null) {EditionList3.Visible = false; return;} 
 			int index = EditionList3.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList3["IDcountry",index].Value.ToString());
 			int IDcyclist = Int32.Parse(rider_ID.Text);
@@ -3390,6 +3397,7 @@ namespace WindowsApplication1 {
 			//gestion de l'autoselection
 			EditionList4.Visible=true;
 			LoadDataGrid(7,this.EditionList4);
+			EditionList4.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 			int CurrentTeamID = Int32.Parse(team_ID.Text);
 			int teamDB = 1;
 			int teamC = Int32.Parse(GetEROW_KeyValue(Database[teamDB],CurrentTeamID,Database[teamDB].Columns.IndexOf("fkIDcountry")).ToString());
@@ -3400,7 +3408,7 @@ namespace WindowsApplication1 {
 			}
 		
 		private void EditionList4_Click(object sender, System.EventArgs e) {
-			if(EditionList4.CurrentCell == null) EditionList4.Visible = false; 
+			if(EditionList4.CurrentCell == null) {EditionList4.Visible = false; return;} 
 			int index = EditionList4.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList4["IDcountry",index].Value.ToString());
 			int IDteam = Int32.Parse(team_ID.Text);
@@ -3413,7 +3421,7 @@ namespace WindowsApplication1 {
 		}
 				
 		private void EditionList5_Click(object sender, System.EventArgs e) {
-			if(EditionList5.CurrentCell == null) EditionList5.Visible = false;
+			if(EditionList5.CurrentCell == null) {EditionList5.Visible = false; return;}
 			int index = EditionList5.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList5["IDcountry",index].Value.ToString());
 			int IDteam = Int32.Parse(team_ID.Text);
@@ -3439,6 +3447,7 @@ namespace WindowsApplication1 {
 			//gestion de l'autoselection
 			EditionList5.Visible=true;
 			LoadDataGrid(7,this.EditionList5);
+			EditionList5.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
 			int CurrentTeamID = Int32.Parse(team_ID.Text);
 			int teamDB = 1;
 			int teamC = Int32.Parse(GetEROW_KeyValue(Database[teamDB],CurrentTeamID,Database[teamDB].Columns.IndexOf("fkIDofficial_country")).ToString());
@@ -3510,7 +3519,7 @@ namespace WindowsApplication1 {
 		// Sauvegarde du fichier
 		doc.Save(Path.str_LANG_FILE);
 		listTables.SelectedIndex = (listTables.SelectedIndex +1) % (listTables.Items.Count);
-		listTables.SelectedIndex = (listTables.SelectedIndex -1) % (listTables.Items.Count);
+		listTables.SelectedIndex = (listTables.SelectedIndex + listTables.Items.Count -1) % (listTables.Items.Count);
 		
 		CreateListTable();
 		LoadLocalizedLabels();
