@@ -153,7 +153,7 @@ namespace WindowsApplication1.Tests
             Assert.Equal("1", stages.CurrentCell.Value.ToString());
         }
 
-        // Opens the field's pick list, chooses the row whose column holds the value, and checks that the field shows it.
+        // Opens the field's pick list and clicks beside its names (nothing changes), then chooses the row whose column holds the value and checks that the field shows it.
         static void Choose(main editor, string field, string list, string column, string value)
         {
             string before = Run.Get<TextBox>(editor, field).Text;
