@@ -15,8 +15,7 @@ namespace WindowsApplication1
             m_str_MydocDB = "local";
             if( args.Length > 0 )
             {
-                string tagetdb = string.Join(" ", args);
-                m_str_MydocDB = tagetdb;
+                m_str_MydocDB = string.Join(" ", args);
             }
 
             importDB = new ImportCDB();

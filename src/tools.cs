@@ -11,17 +11,17 @@ namespace WindowsApplication1
 
             string head = "/" + Cst.head;
             XmlNodeList list = doc.SelectNodes(head);
-            string fr = list.Item(0).Attributes.GetNamedItem(Cst.lang).Value;
+            string langue = list.Item(0).Attributes.GetNamedItem(Cst.lang).Value;
             int i = 0;
-            while (i < 7 && !(System.Enum.GetName(typeof(Param.Languages), i).Equals(fr)))
+            while (i < (int)Param.Languages.number && !(System.Enum.GetName(typeof(Param.Languages), i).Equals(langue)))
                 i++;
 
-            if (i == 7)
+            if (i == (int)Param.Languages.number)
             {
                 list.Item(0).Attributes.GetNamedItem(Cst.lang).Value = "EN";
                 doc.Save(Path.str_LANG_FILE);
                 msgbox("bad_lang_attribute");
-                i = 1;
+                i = (int)Param.Languages.EN;
             }
             return i;
         }
@@ -30,25 +30,22 @@ namespace WindowsApplication1
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Path.str_LANG_FILE);
-            int fr = GetLangue(doc);
-            string a = GetLocalizedString(str, Cst.msgbox, args);
-            System.Windows.Forms.MessageBox.Show(a);
+            GetLangue(doc);
+            System.Windows.Forms.MessageBox.Show(GetLocalizedString(str, Cst.msgbox, args));
         }
 
         public static string GetLocalizedlabel(string str)
         {
-            string a = GetLocalizedString(str, Cst.labels);
-            return a;
+            return GetLocalizedString(str, Cst.labels);
         }
 
         public static string GetLocalizedString(string str, string mode, params object[] args)
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(Path.str_LANG_FILE);
-            int fr = GetLangue(doc);
+            int langue = GetLangue(doc);
             string head = "/" + Cst.head + "/" + mode;
             XmlNodeList list;
-            string result;
 
             head = head + "[@" + Cst.constname + "='" + str + "']";
             list = doc.SelectNodes(head);
@@ -57,15 +54,14 @@ namespace WindowsApplication1
                 msgbox("Error_String", str);
                 return str;
             }
-            head = head + "/" + (System.Enum.GetName(typeof(Param.Languages), fr));
+            head = head + "/" + (System.Enum.GetName(typeof(Param.Languages), langue));
             list = doc.SelectNodes(head);
             if (list.Count == 0 || !list.Item(0).HasChildNodes)
             {
                 msgbox("Error_String_Lang", str);
                 return "";
             }
-            result = String.Format(list.Item(0).FirstChild.Value, args);
-            return result;
+            return String.Format(list.Item(0).FirstChild.Value, args);
         }
 
 
