@@ -159,13 +159,13 @@ namespace WindowsApplication1
                 string[] numbers = content.FirstChild.Value.Split('.');
                 if ((numbers.Length == 1 && numbers[0] != "") || (numbers.Length == 2 && numbers[1] == ""))
                 {
-                    row[col] = double.Parse(numbers[0].ToString());
+                    row[col] = double.Parse(numbers[0]);
                 }
                 else
                     if (numbers.Length == 2 && numbers[1] != "")
                     {
-                        if (numbers[0].ToString() == "")
-                            row[col] = (double.Parse(numbers[1].ToString()))/(Math.Pow(10, (double)numbers[1].Length));
+                        if (numbers[0] == "")
+                            row[col] = (double.Parse(numbers[1]))/(Math.Pow(10, numbers[1].Length));
                         else
                         {
                             int exp = 0;
@@ -173,10 +173,10 @@ namespace WindowsApplication1
                             exp = int.Parse(numbers[1][numbers[1].Length -1 ].ToString());
                             numbers[1] = numbers[1].Split('e')[0];
                             double computed = 0;
-                            double fraction = (double.Parse(numbers[1].ToString())) / (Math.Pow(10, (double)numbers[1].Length));
+                            double fraction = (double.Parse(numbers[1])) / (Math.Pow(10, numbers[1].Length));
                             if (numbers[0][0] == '-') fraction = -fraction;
-                            computed = double.Parse(numbers[0].ToString()) + fraction;
-                            computed = computed / Math.Pow(10, (double)exp);
+                            computed = double.Parse(numbers[0]) + fraction;
+                            computed = computed / Math.Pow(10, exp);
                             if (numbers[0][0] == '-' && computed > 0) computed *= -1;
                             row[col] = computed;
                         }
@@ -202,11 +202,11 @@ namespace WindowsApplication1
             query  += "='";
             query  += tablename;
             query  += "']";
-            Boolean F = true;
+            Boolean firstcolumn = true;
             Boolean singlecolumn = columnset.Length == 1;
             foreach(string column in columnset)            
             {
-                if (F)
+                if (firstcolumn)
                 {
                     query  += "/";
                     query  += Cst.column;
@@ -220,7 +220,7 @@ namespace WindowsApplication1
                     query  += String.Format("@{0}='{1}'", Cst.column_name, column);
                 else
                     query  += String.Format("(@{0}='{1}')", Cst.column_name, column);
-                F = false;
+                firstcolumn = false;
             }
             query  += "]";
             return query;

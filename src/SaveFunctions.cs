@@ -74,8 +74,8 @@ namespace WindowsApplication1
                 string currtablename = newTable.Attributes[Cst.table_name].Value;
                 if (IsAnEditTable(currtablename))
                 {
-                    int counttables = GetIDof(currtablename, Database);
-                    DataTable mytable = Database[counttables];
+                    int idtable = GetIDof(currtablename, Database);
+                    DataTable mytable = Database[idtable];
 
                     for (int countcol = 0; countcol < oldTable.ChildNodes.Count; countcol++)
                     {
@@ -85,9 +85,9 @@ namespace WindowsApplication1
                         {                            
                             System.Xml.XmlNode newCol = newxmldocument.ImportNode(oldCol, false);
                             newTable.AppendChild(newCol);
-                            System.Xml.XmlNode oldColTable = newTable.ChildNodes[countcol];
+                            System.Xml.XmlNode newColTable = newTable.ChildNodes[countcol];
 
-                            string columntype = newCol.Attributes[Cst.column_type].Value.ToString();
+                            string columntype = newCol.Attributes[Cst.column_type].Value;
 
                             foreach (DataRow row in mytable.Rows)
                             {
@@ -96,7 +96,7 @@ namespace WindowsApplication1
                                     cellx.AppendChild(newxmldocument.CreateTextNode(GetFloatValue(row[nomcol].ToString())));
                                 else
                                     cellx.AppendChild(newxmldocument.CreateTextNode(row[nomcol].ToString()));
-                                oldColTable.AppendChild(cellx);
+                                newColTable.AppendChild(cellx);
                             }
                         }
                         else
@@ -183,8 +183,7 @@ namespace WindowsApplication1
             }
 
             string strInputFile = Path.str_EXPORT_DIRECTORY + _FileIN + @"/import.xml";
-            string FOUTPUT = Path.str_PCM_CUSTOMDB_DIRECTORY + FirstTry + @".cdb";
-            string strArgs = string.Format(" -input \"{0}\" -output \"{1}\" -FromXML", strInputFile, FOUTPUT);
+            string strArgs = string.Format(" -input \"{0}\" -output \"{1}\" -FromXML", strInputFile, NOM_DE_LA_DB);
 
             System.Diagnostics.ProcessStartInfo procStartInfo = new System.Diagnostics.ProcessStartInfo(Path.str_EXPORTER_FILE);
             procStartInfo.Arguments = strArgs;
