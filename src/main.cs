@@ -2475,10 +2475,10 @@ namespace WindowsApplication1 {
 			 	Index = 1;
 			 	Database[Index] = AjouteCol(Database[Index], "fkIDcountry");//Pays
 			 	Database[Index] = AjouteCol(Database[Index], "fkIDofficial_country");//PaysOfficiel
-			 	//STAGE
+			 	//RACE
 			 	Index = 3;
 			 	Database[Index] = AjouteCol(Database[Index], "fkIDcountry");//Pays
-			 	//RACE			
+			 	//STAGE
 			 	Index = 4;
 			 	Database[Index] = AjouteCol(Database[Index], "fkIDrace");//Race Parent
 
@@ -2488,10 +2488,7 @@ namespace WindowsApplication1 {
 		private DataTable LoadDataTable(int index) 
 		{	
 			//Préparations des données
-			string buffdata = Param.LoadTables[index];
-			string[] buffdata2= buffdata.Split(':');
-			string TableName=buffdata2[0];
-			string[] buffdata3 =buffdata2[1].Split(',');
+			string TableName=Param.LoadTables[index].Split(':')[0];
 				
 			string Filename = Path.str_EXPORT_DIRECTORY + m_str_nomdb + "/" + TableName + ".eyo";
 			string Schemaname = Filename + ".sch";
@@ -2510,12 +2507,11 @@ namespace WindowsApplication1 {
 		private DataTable CreateForeignKeyTable(int index) 
 		{	
 			//Préparations des données
-			string buffdata = Param.LoadForeignKeys[index];
-			string[] buffdata2= buffdata.Split(':');
-			string TableName=buffdata2[0];
-			string[] buffdata3 =buffdata2[1].Split('=');
-			string PK_key=buffdata3[0];
-			string PK_value=buffdata3[1];
+			string[] queryparts= Param.LoadForeignKeys[index].Split(':');
+			string TableName=queryparts[0];
+			string[] keyvalue =queryparts[1].Split('=');
+			string PK_key=keyvalue[0];
+			string PK_value=keyvalue[1];
 
 			DataTable NewTable = new DataTable();
 			NewTable.TableName = "conv_fk"+PK_key;
@@ -2642,7 +2638,7 @@ namespace WindowsApplication1 {
 		{
 			case 0://Cyclistes
           		Index=0; //MyData correspond au schéma "tableau des cyclistes"
-				TargetGrid.DataSource = (DataTable)this.Database[Index];
+				TargetGrid.DataSource = this.Database[Index];
 			    foreach (DataGridViewColumn maCol in TargetGrid.Columns)
 			    {maCol.Visible = false;}
 
@@ -2661,7 +2657,7 @@ namespace WindowsApplication1 {
 
 			case 1://Carac
           		Index=0; //MyData correspond au schéma "tableau des cyclistes"
-				TargetGrid.DataSource = (DataTable)this.Database[Index];
+				TargetGrid.DataSource = this.Database[Index];
 			    foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}             	  
          	
                 SelectCol(TargetGrid,"gene_sz_lastname",tools.GetLocalizedlabel("Nom"), 125);          
@@ -2685,7 +2681,7 @@ namespace WindowsApplication1 {
 
 			case 2://Equipes
 				Index=1; //MyData correspond au schéma "tableau des équipes"
-				TargetGrid.DataSource = (DataTable)this.Database[Index];
+				TargetGrid.DataSource = this.Database[Index];
 				foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 
 				SelectCol(TargetGrid,"gene_sz_name",tools.GetLocalizedlabel("Nom"), 220);
@@ -2706,7 +2702,7 @@ namespace WindowsApplication1 {
            
 			case 3://Courses
 				Index=3; //MyData correspond au schéma "tableau des courses"
-			    TargetGrid.DataSource = (DataTable)this.Database[Index];
+			    TargetGrid.DataSource = this.Database[Index];
 			    foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 
 				SelectCol(TargetGrid,"gene_sz_race_name",tools.GetLocalizedlabel("Nom"), 250);
@@ -2717,7 +2713,7 @@ namespace WindowsApplication1 {
 
 			case 4://Etapes
 				Index=4; //MyData correspond au schéma "tableau des étapes"
-			    TargetGrid.DataSource = (DataTable)this.Database[Index];
+			    TargetGrid.DataSource = this.Database[Index];
 				foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 
 				SelectCol(TargetGrid,"gene_sz_stage_name",tools.GetLocalizedlabel("Nom"), 235);
@@ -2735,7 +2731,7 @@ namespace WindowsApplication1 {
 				
 			case 5://Cyclistes LISTE
 			Index=0; //MyData correspond au schéma "tableau des cyclistes"
-			TargetGrid.DataSource = (DataTable)this.Database[Index];
+			TargetGrid.DataSource = this.Database[Index];
 			TargetGrid.Sort(TargetGrid.Columns["gene_sz_lastname"],System.ComponentModel.ListSortDirection.Ascending);
 			foreach (DataGridViewColumn maCol in TargetGrid.Columns) {  maCol.Visible = false; }
 			
@@ -2745,7 +2741,7 @@ namespace WindowsApplication1 {
 			case 6://Equipes LISTE
 			
 			Index=1; //MyData correspond au schéma "tableau des équipes"
-			TargetGrid.DataSource = (DataTable)this.Database[Index];
+			TargetGrid.DataSource = this.Database[Index];
 			TargetGrid.Sort(TargetGrid.Columns["gene_sz_name"],System.ComponentModel.ListSortDirection.Ascending);
 			foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 			
@@ -2761,7 +2757,7 @@ namespace WindowsApplication1 {
 			
 			case 7://Pays LISTE
 			Index=2; //MyData correspond au schéma "tableau des pays"
-			TargetGrid.DataSource = (DataTable)this.Database[Index];
+			TargetGrid.DataSource = this.Database[Index];
 			TargetGrid.Sort(TargetGrid.Columns["gene_sz_abbreviation"],System.ComponentModel.ListSortDirection.Ascending);
 			foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 			SelectCol(TargetGrid,"gene_sz_abbreviation",tools.GetLocalizedlabel("Nom"), 50);			
@@ -2769,7 +2765,7 @@ namespace WindowsApplication1 {
 
 			case 8://Courses LISTE
                Index=3; //MyData correspond au schéma "tableau des courses"
-			    TargetGrid.DataSource = (DataTable)this.Database[Index];
+			    TargetGrid.DataSource = this.Database[Index];
 			    foreach (DataGridViewColumn maCol in TargetGrid.Columns) {maCol.Visible = false;}
 			    SelectCol(TargetGrid,"gene_sz_race_name",tools.GetLocalizedlabel("Nom"), 190);
 				break;
@@ -2863,7 +2859,7 @@ namespace WindowsApplication1 {
 			rider_name.Text = Database[DB].Rows[Rowindex]["gene_sz_lastname"].ToString();
 			rider_surname.Text = Database[DB].Rows[Rowindex]["gene_sz_firstname"].ToString();
 			rider_team.Text = Database[DB].Rows[Rowindex]["conv_fkIDteam"].ToString();
-			rider_country.Text = Database[DB].Rows[Rowindex]["conv_fkIdcountry"].ToString();
+			rider_country.Text = Database[DB].Rows[Rowindex]["conv_fkIDcountry"].ToString();
 			
 			rider_day.Text = Database[DB].Rows[Rowindex]["gene_i_birth_day"].ToString();
 			rider_month.Text = Database[DB].Rows[Rowindex]["gene_i_birth_month"].ToString();
@@ -2915,7 +2911,7 @@ namespace WindowsApplication1 {
 			team_name.Text = Database[DB].Rows[Rowindex]["gene_sz_name"].ToString();
 			team_abb.Text = Database[DB].Rows[Rowindex]["gene_sz_abbreviation"].ToString();
 			team_shortname.Text = Database[DB].Rows[Rowindex]["gene_sz_shortname"].ToString();
-			team_country.Text = Database[DB].Rows[Rowindex]["conv_fkIdcountry"].ToString();
+			team_country.Text = Database[DB].Rows[Rowindex]["conv_fkIDcountry"].ToString();
 			team_countryOFF.Text = Database[DB].Rows[Rowindex]["conv_fkIDofficial_country"].ToString();
 			team_mail.Text = Database[DB].Rows[Rowindex]["gene_sz_suffixeMail"].ToString();
 			team_manG.Text = Database[DB].Rows[Rowindex]["gene_sz_manager_general"].ToString();
@@ -2945,7 +2941,7 @@ namespace WindowsApplication1 {
 				EditionList.Visible= true;
 				LoadDataGrid(7,this.EditionList);
 				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
-				int myOid = Int32.Parse(EditionGrid["fkIDcountry", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
+				int myOid = Int32.Parse(EditionGrid["fkIDcountry", EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDcountry",Index].Value.ToString() != myOid.ToString()) Index++;
 				EditionList.FirstDisplayedCell = EditionList[1,Index];
@@ -2957,7 +2953,7 @@ namespace WindowsApplication1 {
 				EditionList.Visible=true;
 				LoadDataGrid(7,this.EditionList);
 				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
-				int myOid = Int32.Parse(EditionGrid["fkIDofficial_country", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
+				int myOid = Int32.Parse(EditionGrid["fkIDofficial_country", EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDcountry",Index].Value.ToString() != myOid.ToString()) Index++;
 				EditionList.FirstDisplayedCell = EditionList[1,Index];
@@ -2968,7 +2964,7 @@ namespace WindowsApplication1 {
 				EditionList.Visible=true;
 				LoadDataGrid(6,this.EditionList);
 				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
-				int myOid = Int32.Parse(EditionGrid["fkIDteam", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
+				int myOid = Int32.Parse(EditionGrid["fkIDteam", EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDteam",Index].Value.ToString() != myOid.ToString()) Index++;
 				EditionList.FirstDisplayedCell = EditionList[1,Index];
@@ -2980,7 +2976,7 @@ namespace WindowsApplication1 {
 				EditionList.Visible=true;
 				LoadDataGrid(8,this.EditionList);
 				EditionList.CurrentCell = null; // Mono : aucune cellule choisie à l'ouverture
-				int myOid = Int32.Parse(EditionGrid["fkIDrace", (int)EditionGrid.CurrentCell.RowIndex].Value.ToString());
+				int myOid = Int32.Parse(EditionGrid["fkIDrace", EditionGrid.CurrentCell.RowIndex].Value.ToString());
 				int Index = 0;
 				while(EditionList["IDrace",Index].Value.ToString() != myOid.ToString()) Index++;
 				EditionList.FirstDisplayedCell = EditionList[1,Index];
@@ -3003,14 +2999,14 @@ namespace WindowsApplication1 {
 		string datagridname=EditionGrid.Columns[EditionGrid.CurrentCell.ColumnIndex].Name.Replace("conv_","");
 		int myOid = Int32.Parse(EditionList[0,EditionList.CurrentCell.RowIndex].Value.ToString());
 		//maj des ID et conv du DataGrid
-		EditionGrid[datagridname, (int)EditionGrid.CurrentCell.RowIndex].Value=myOid;
+		EditionGrid[datagridname, EditionGrid.CurrentCell.RowIndex].Value=myOid;
 		EditionGrid[EditionGrid.CurrentCell.ColumnIndex,EditionGrid.CurrentCell.RowIndex].Value = EditionList.CurrentCell.Value;
 		EditionList.Visible = false;
 		}
 
 		private void EditionGrid_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
-			tools.msgbox("WrongType",new object[] {EditionGrid.CurrentCell.ValueType.ToString()});
+			tools.msgbox("WrongType",EditionGrid.CurrentCell.ValueType.ToString());
 			EditionGrid.CancelEdit();
 		}
 
@@ -3338,7 +3334,7 @@ namespace WindowsApplication1 {
 			int index = EditionList2.CurrentCell.RowIndex;
 			int IDequipe = Int32.Parse(EditionList2["IDteam",index].Value.ToString());
 			int IDcyclist = Int32.Parse(rider_ID.Text);
-			int indexPK = Int32.Parse(GetIndexFromKey(Database[0],IDcyclist).ToString());
+			int indexPK = (int)GetIndexFromKey(Database[0],IDcyclist);
 			//MAJ de la base de données
 			Database[0].Rows[indexPK]["fkIDteam"]=IDequipe;
 			Database[0].Rows[indexPK]["conv_fkIDteam"]=EditionList2.CurrentCell.Value;
@@ -3374,7 +3370,7 @@ namespace WindowsApplication1 {
 			int index = EditionList3.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList3["IDcountry",index].Value.ToString());
 			int IDcyclist = Int32.Parse(rider_ID.Text);
-			int indexPK = Int32.Parse(GetIndexFromKey(Database[0],IDcyclist).ToString());
+			int indexPK = (int)GetIndexFromKey(Database[0],IDcyclist);
 			//MAJ de la base de données
 			Database[0].Rows[indexPK]["fkIDcountry"]=IDpays;
 			Database[0].Rows[indexPK]["conv_fkIDcountry"]=EditionList3.CurrentCell.Value;
@@ -3412,7 +3408,7 @@ namespace WindowsApplication1 {
 			int index = EditionList4.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList4["IDcountry",index].Value.ToString());
 			int IDteam = Int32.Parse(team_ID.Text);
-			int indexPK = Int32.Parse(GetIndexFromKey(Database[1],IDteam).ToString());
+			int indexPK = (int)GetIndexFromKey(Database[1],IDteam);
 			//MAJ de la base de données
 			Database[1].Rows[indexPK]["fkIDcountry"]=IDpays;
 			Database[1].Rows[indexPK]["conv_fkIDcountry"]=EditionList4.CurrentCell.Value;
@@ -3425,7 +3421,7 @@ namespace WindowsApplication1 {
 			int index = EditionList5.CurrentCell.RowIndex;
 			int IDpays = Int32.Parse(EditionList5["IDcountry",index].Value.ToString());
 			int IDteam = Int32.Parse(team_ID.Text);
-			int indexPK = Int32.Parse(GetIndexFromKey(Database[1],IDteam).ToString());
+			int indexPK = (int)GetIndexFromKey(Database[1],IDteam);
 			//MAJ de la base de données
 			Database[1].Rows[indexPK]["fkIDofficial_country"]=IDpays;
 			Database[1].Rows[indexPK]["conv_fkIDofficial_country"]=EditionList5.CurrentCell.Value;
