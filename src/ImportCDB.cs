@@ -169,8 +169,8 @@ namespace WindowsApplication1
                         else
                         {
                             int exp = 0;
-                            if(numbers[1].Contains("e-00"))
-                            exp = int.Parse(numbers[1][numbers[1].Length -1 ].ToString());
+                            if(numbers[1].Contains("e"))
+                            exp = -int.Parse(numbers[1].Split('e')[1]);
                             numbers[1] = numbers[1].Split('e')[0];
                             double computed = 0;
                             double fraction = (double.Parse(numbers[1])) / (Math.Pow(10, numbers[1].Length));

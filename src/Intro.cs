@@ -65,6 +65,7 @@ namespace WindowsApplication1
         private void button_load_database_Click(object sender, EventArgs e)
         {
             label_load.Visible = true;
+            Application.DoEvents();
 
             string strdir = Path.str_EXPORT_DIRECTORY + m_str_db_choisie + @"/export.xml";
             if (!System.IO.File.Exists(strdir))
